@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 
 namespace UsefulClasses
 {
-    class Int32Validator
+    public class Int32Validator
     {
         public Int32Validator() { }
 
@@ -14,8 +14,9 @@ namespace UsefulClasses
             Regex re = new Regex(pattern, RegexOptions.IgnoreCase);
             Match m = re.Match(input);
             if (m.Success) {
-                // Length counts the sign and any leading zeros, so "00000000001" (11 characters)
-                // is rejected.
+                // Leading zeros are dropped first, keeping the sign and one digit, so that the
+                // length checks count only the digits that matter: "00000000001" is checked as "1".
+                input = Regex.Replace(input, "^(-?)0+(?=[0-9])", "$1");
                 if(input.Length < int32Max.Length) {
                     return true;
                 } else if(input.Length == int32Max.Length && input[0] != '-') {
